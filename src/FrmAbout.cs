@@ -66,13 +66,17 @@ namespace belmeto
         }
 
         /// <summary>
-        /// Closing is cancelled and the form is only hidden, so the instance cached by GetInstance
-        /// is never disposed and can be shown again.
+        /// Closing by the user is cancelled and the form is only hidden, so the instance cached by GetInstance
+        /// is not disposed and can be shown again; any other close reason, such as application exit or
+        /// Windows shutdown, closes the form.
         /// </summary>
         private void FrmAbout_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            this.Visible = false;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Visible = false;
+            }
         }
     }
 }

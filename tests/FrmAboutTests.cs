@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -120,5 +121,11 @@ public class FrmAboutTests
         form.ShowDialog();
         Assert.Equal(2, hiddenByClose);
         Assert.False(form.IsDisposed);
+        // Shown without a dialog loop, the hidden form stays among the open forms and must not stop the application from exiting.
+        form.Show();
+        form.Close();
+        var exit = new CancelEventArgs();
+        Application.Exit(exit);
+        Assert.False(exit.Cancel);
     }
 }
