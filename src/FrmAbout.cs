@@ -41,7 +41,7 @@ namespace belmeto
             {
                 case CompanyType.DalraTia:
                     llbLink.Text = "http://www.vendor-one.example";
-                    lbCompInfo.Text = string.Format("Copyright Dalratia Co.,Ltd.");
+                    lbCompInfo.Text = "Copyright Dalratia Co.,Ltd.";
                     break;
                 // lbCompInfo keeps its resource text here; only the default case clears it.
                 case CompanyType.LORRIRIA:
